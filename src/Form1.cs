@@ -21,7 +21,8 @@ namespace FindLogonScriptUsers
 			{
 				// A parameterless DirectoryEntry binds to the default naming context of the
 				// current domain, so the search covers the whole domain.
-				using (DirectorySearcher searcher = new DirectorySearcher(new DirectoryEntry()))
+				using (DirectoryEntry root = new DirectoryEntry())
+				using (DirectorySearcher searcher = new DirectorySearcher(root))
 				{
                     // The typed name is escaped so that parentheses or backslashes cannot alter
                     // the filter's structure.
