@@ -162,7 +162,7 @@ namespace FindLogonScriptUsers
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = new System.EventHandler(this.Button1_Click);
+				System.EventHandler value2 = new System.EventHandler(this.GoBtn_Click);
 				if (this._GoBtn != null)
 				{
 					this._GoBtn.Click -= value2;

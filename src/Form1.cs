@@ -8,7 +8,7 @@ namespace FindLogonScriptUsers
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
-		private void Button1_Click(object sender, EventArgs e)
+		private void GoBtn_Click(object sender, EventArgs e)
 		{
 			// An empty filter value would be rejected, so the search stops here.
 			if (Operators.CompareString(LogonScriptBox.Text, string.Empty, false) == 0)
