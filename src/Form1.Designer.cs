@@ -162,15 +162,15 @@ namespace FindLogonScriptUsers
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = new System.EventHandler(this.GoBtn_Click);
+				System.EventHandler handler = new System.EventHandler(this.GoBtn_Click);
 				if (this._GoBtn != null)
 				{
-					this._GoBtn.Click -= value2;
+					this._GoBtn.Click -= handler;
 				}
 				this._GoBtn = value;
 				if (this._GoBtn != null)
 				{
-					this._GoBtn.Click += value2;
+					this._GoBtn.Click += handler;
 				}
 			}
 		}
@@ -231,15 +231,15 @@ namespace FindLogonScriptUsers
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = new System.EventHandler(this.CopyToFileBtn_Click);
+				System.EventHandler handler = new System.EventHandler(this.CopyToFileBtn_Click);
 				if (this._CopyToFileBtn != null)
 				{
-					this._CopyToFileBtn.Click -= value2;
+					this._CopyToFileBtn.Click -= handler;
 				}
 				this._CopyToFileBtn = value;
 				if (this._CopyToFileBtn != null)
 				{
-					this._CopyToFileBtn.Click += value2;
+					this._CopyToFileBtn.Click += handler;
 				}
 			}
 		}
@@ -270,15 +270,15 @@ namespace FindLogonScriptUsers
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				System.EventHandler value2 = new System.EventHandler(this.AboutBtn_Click);
+				System.EventHandler handler = new System.EventHandler(this.AboutBtn_Click);
 				if (this._AboutBtn != null)
 				{
-					this._AboutBtn.Click -= value2;
+					this._AboutBtn.Click -= handler;
 				}
 				this._AboutBtn = value;
 				if (this._AboutBtn != null)
 				{
-					this._AboutBtn.Click += value2;
+					this._AboutBtn.Click += handler;
 				}
 			}
 		}
