@@ -44,8 +44,7 @@ namespace FindLogonScriptUsers
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                MessageBox.Show("The following error was encountered: " + ex2.Message, "Error Encountered", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("The following error was encountered: " + ex.Message, "Error Encountered", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
 		}
