@@ -73,10 +73,10 @@ namespace FindLogonScriptUsers
 			// 
 			// AboutFrm
 			// 
-			this.AcceptButton = (IButtonControl)(this.OKBtn);
+			this.AcceptButton = this.OKBtn;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.CancelButton = (IButtonControl)(this.OKBtn);
+			this.CancelButton = this.OKBtn;
 			this.ClientSize = new System.Drawing.Size(274, 100);
 			this.Controls.Add(this.OKBtn);
 			this.Controls.Add(this.VersionLbl);

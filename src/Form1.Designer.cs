@@ -92,7 +92,7 @@ namespace FindLogonScriptUsers
             // 
             // LogBox
             // 
-            this.LogBox.Anchor = (AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
+            this.LogBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.LogBox.Location = new System.Drawing.Point(11, 128);
             this.LogBox.Name = "LogBox";
             this.LogBox.ReadOnly = true;
@@ -102,7 +102,7 @@ namespace FindLogonScriptUsers
             // 
             // CopyToFileBtn
             // 
-            this.CopyToFileBtn.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            this.CopyToFileBtn.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.CopyToFileBtn.Location = new System.Drawing.Point(12, 364);
             this.CopyToFileBtn.Name = "CopyToFileBtn";
             this.CopyToFileBtn.Size = new System.Drawing.Size(107, 23);
@@ -122,7 +122,7 @@ namespace FindLogonScriptUsers
             // 
             // AboutBtn
             // 
-            this.AboutBtn.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            this.AboutBtn.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.AboutBtn.Location = new System.Drawing.Point(298, 364);
             this.AboutBtn.Name = "AboutBtn";
             this.AboutBtn.Size = new System.Drawing.Size(75, 23);
@@ -132,7 +132,7 @@ namespace FindLogonScriptUsers
             // 
             // Form1
             // 
-            this.AcceptButton = (IButtonControl)(this.GoBtn);
+            this.AcceptButton = this.GoBtn;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(385, 399);
